@@ -1,0 +1,25 @@
+using System;
+using UnityEngine;
+using Object = UnityEngine.Object;
+
+[global::System.Serializable]
+public partial class CacheClear : MonoBehaviour
+{
+	public CacheClear()
+	{
+	}
+	public virtual void OnEnable()
+	{
+	}
+	public virtual void Update()
+	{
+		i++;
+		if (!cleared)
+		{
+			cleared = Caching.CleanCache();
+		}
+	}
+	public virtual void Main()
+	{
+	}
+}

@@ -5,6 +5,8 @@ using Object = UnityEngine.Object;
 [global::System.Serializable]
 public partial class CacheClear : MonoBehaviour
 {
+	public int i;
+	public bool cleared;
 	public CacheClear()
 	{
 	}

@@ -5,6 +5,7 @@ using Object = UnityEngine.Object;
 [global::System.Serializable]
 public partial class CacheClear4 : MonoBehaviour
 {
+	public int i;
 	public CacheClear4()
 	{
 	}

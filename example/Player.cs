@@ -11,7 +11,7 @@ foreach (string name in new[] { "OnEnable", "Main", "Start" })
 int frames = 0;
 while (frames < int.Parse(args[1]) && Application.isPlaying)
 {
-	type.GetMethod("Update").Invoke(behaviour, null);
+	type.GetMethod("Update")?.Invoke(behaviour, null);
 	frames++;
 }
 Console.WriteLine(frames);

@@ -1,4 +1,4 @@
-// Example: the engine's part, starting one behaviour and running its frames.
+// Example: plays a behaviour as the engine does.
 using System;
 using UnityEngine;
 
@@ -8,10 +8,12 @@ foreach (string name in new[] { "OnEnable", "Main", "Start" })
 {
 	type.GetMethod(name)?.Invoke(behaviour, null);
 }
+var update = type.GetMethod("Update");
+int limit = int.Parse(args[1]);
 int frames = 0;
-while (frames < int.Parse(args[1]) && Application.isPlaying)
+while (frames < limit && Application.isPlaying)
 {
-	type.GetMethod("Update")?.Invoke(behaviour, null);
+	update?.Invoke(behaviour, null);
 	frames++;
 }
 Console.WriteLine(frames);
